@@ -2,23 +2,7 @@ namespace Amaroun.WinForms
 {
     partial class FormAbout
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
         #region Windows Form Designer generated code
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
         /// <summary>
         /// Required method for Designer support - do not modify 
         /// the contents of this method with the code editor.
