@@ -159,6 +159,7 @@ namespace OnlineOfficeClient
             a.ApplicationVersion = AppInfo.Version;
             a.ApplicationCopyright = AppInfo.Copyright;
             a.ShowDialog();
+            a.Dispose();
         }
 
         #region WndProc - Intercepts our personal message

@@ -125,6 +125,7 @@ namespace OnlineOfficeClient.Tests
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
                 string[] shown = null;
+                FormAbout opened = null;
                 bool modal = false, closedByOk = true;
                 timer.Tick += (sender, e) =>
                 {
@@ -139,6 +140,7 @@ namespace OnlineOfficeClient.Tests
                         about.Close();
                         return;
                     }
+                    opened = about;
                     modal = about.Modal;
                     shown = new[] { "LabelTitle", "LabelVersion", "LabelCopyright" }.Select(name => about.Controls[name].Text).ToArray();
                     ((Button)about.AcceptButton).PerformClick();
@@ -150,6 +152,7 @@ namespace OnlineOfficeClient.Tests
                 Assert.True(modal);
                 Assert.Equal(new[] { "Online Office Client", "1.0.0.0", "Copyright © 2026 Online Office Client" }, shown);
                 Assert.True(closedByOk);
+                Assert.True(opened.IsDisposed);
             }
         }
     }
