@@ -187,7 +187,7 @@ namespace OnlineOfficeClient
             this.ToolStripButtonAbout.Name = "ToolStripButtonAbout";
             this.ToolStripButtonAbout.Size = new System.Drawing.Size(56, 22);
             this.ToolStripButtonAbout.Text = "About ...";
-            this.ToolStripButtonAbout.Click += new System.EventHandler(this.ToolStripButtonItemAbout_Click);
+            this.ToolStripButtonAbout.Click += new System.EventHandler(this.ToolStripButtonAbout_Click);
             // 
             // WebBrowser
             // 

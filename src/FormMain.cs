@@ -151,7 +151,7 @@ namespace OnlineOfficeClient
         /// <summary>
         /// Handle toolStripButton click event
         /// </summary>
-        private void ToolStripButtonItemAbout_Click(Object sender, EventArgs e)
+        private void ToolStripButtonAbout_Click(Object sender, EventArgs e)
         {            
             // FormAbout is shown modally, and the main window is blocked until it closes.
             FormAbout a = new FormAbout();
