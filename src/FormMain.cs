@@ -154,12 +154,12 @@ namespace OnlineOfficeClient
         private void ToolStripButtonAbout_Click(Object sender, EventArgs e)
         {            
             // FormAbout is shown modally, and the main window is blocked until it closes.
-            FormAbout a = new FormAbout();
-            a.ApplicationTitle = AppInfo.Title;
-            a.ApplicationVersion = AppInfo.Version;
-            a.ApplicationCopyright = AppInfo.Copyright;
-            a.ShowDialog();
-            a.Dispose();
+            FormAbout formAbout = new FormAbout();
+            formAbout.ApplicationTitle = AppInfo.Title;
+            formAbout.ApplicationVersion = AppInfo.Version;
+            formAbout.ApplicationCopyright = AppInfo.Copyright;
+            formAbout.ShowDialog();
+            formAbout.Dispose();
         }
 
         #region WndProc - Intercepts our personal message
