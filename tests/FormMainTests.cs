@@ -143,7 +143,7 @@ namespace OnlineOfficeClient.Tests
                     opened = about;
                     modal = about.Modal;
                     shown = new[] { "LabelTitle", "LabelVersion", "LabelCopyright" }.Select(name => about.Controls[name].Text).ToArray();
-                    ((Button)about.AcceptButton).PerformClick();
+                    about.AcceptButton.PerformClick();
                 };
                 timer.Start();
                 ToolStrip(form).Items["ToolStripButtonAbout"].PerformClick();
